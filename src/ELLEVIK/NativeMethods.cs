@@ -579,6 +579,9 @@ namespace ELLEVIK
                     return;
                 }
                 GMLog.InitLogger();
+                // GBK ("error" events, conv_to_string_gbk) is a code page .NET offers only
+                // once this provider is registered.
+                Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
                 init_ellevik_c();
                 // The flag is set even when init_ellevik_c swallowed an exception, so
                 // initialization is not retried.
@@ -859,8 +862,7 @@ static string ComputeStringMD5(Stream stream)
                 pos += 1;
             }
 
-            // GetEncoding("gbk") needs the GBK code page to be available, which it is on .NET
-            // Framework.
+            // GetEncoding("gbk") needs the GBK code page, which the static constructor registers.
             return System.Text.Encoding.GetEncoding("gbk").GetString(byteStr, 0, pos);
         }
     }

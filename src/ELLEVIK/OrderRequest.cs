@@ -4,7 +4,7 @@ namespace ELLEVIK
     /// <summary>
     /// 下单请求参数
     /// </summary>
-    public struct PlaceOrderReq
+    public struct OrderRequest
     {
         /// <summary>
         /// @en Symbol
@@ -42,6 +42,14 @@ namespace ELLEVIK
         /// @zh 委托成交类型
         /// </summary>
         public OrderQualifier orderQualifier;
+        /// <summary>
+        /// 触发方式 (条件单)
+        /// </summary>
+        public int triggerType;
+        /// <summary>
+        /// 触发价格 (条件单)
+        /// </summary>
+        public double stopPrice;
         /// <summary>
         /// 账户ID
         /// </summary>

@@ -1,0 +1,47 @@
+using System;
+using System.Text;
+
+namespace ELLEVIK
+{
+    /// <summary>
+    /// Leveled log lines written through GM3NetLog. Messages take "{}" placeholders, filled by the
+    /// args in order.
+    /// </summary>
+    public static class GMLog
+    {
+        public static void InitLogger()
+        {
+            // Log lines carry Chinese text; write them as UTF-8 whatever the console defaults to.
+            Console.OutputEncoding = Encoding.UTF8;
+        }
+
+        public static void Info(string msg, params object[] args)
+        {
+            GM3NetLog.PRINT_DEBUG("INFO " + format(msg, args));
+        }
+
+        public static void Warn(string msg, params object[] args)
+        {
+            GM3NetLog.PRINT_DEBUG("WARN " + format(msg, args));
+        }
+
+        public static void Error(string msg, params object[] args)
+        {
+            GM3NetLog.PRINT_DEBUG("ERROR " + format(msg, args));
+        }
+
+        private static string format(string msg, object[] args)
+        {
+            StringBuilder sb = new StringBuilder();
+            int pos = 0;
+            int next = 0;
+            int at;
+            while (args != null && next < args.Length && (at = msg.IndexOf("{}", pos, StringComparison.Ordinal)) >= 0)
+            {
+                sb.Append(msg, pos, at - pos).Append(args[next++]);
+                pos = at + 2;
+            }
+            return sb.Append(msg, pos, msg.Length - pos).ToString();
+        }
+    }
+}
