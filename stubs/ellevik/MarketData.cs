@@ -41,7 +41,7 @@ namespace StandIn
                 bar.Close = F(c, "close");
                 bar.Volume = (long)D(c, "volume");
                 bar.Amount = D(c, "amount");
-                rows.Add(Make(Time(c["eob"]), bar.Symbol, bar.Frequency, "data.api.Bar", bar.Close, bar, Exports.Encode(bar)));
+                rows.Add(Make(Time(c["eob"]), bar.Symbol, bar.Frequency, "data.api.Bar", D(c, "close"), bar, Exports.Encode(bar)));
             }
             foreach (Dictionary<string, string> c in Read("ticks.csv"))
             {
@@ -55,7 +55,7 @@ namespace StandIn
                 tick.CumVolume = (long)D(c, "cum_volume");
                 tick.CumAmount = D(c, "cum_amount");
                 tick.Quotes.Add(new data.api.Quote { BidP = F(c, "bid_p"), BidV = (long)D(c, "bid_v"), AskP = F(c, "ask_p"), AskV = (long)D(c, "ask_v") });
-                rows.Add(Make(Time(c["created_at"]), tick.Symbol, "tick", "data.api.Tick", tick.Price, tick, Exports.Encode(tick)));
+                rows.Add(Make(Time(c["created_at"]), tick.Symbol, "tick", "data.api.Tick", D(c, "price"), tick, Exports.Encode(tick)));
             }
             foreach (Dictionary<string, string> c in Read("l2transactions.csv"))
             {

@@ -14,8 +14,9 @@ namespace ELLEVIK.Tests
     class Recorder : Strategy
     {
         public readonly List<string> Log = new List<string>();
-        public Action<Recorder> InitDo = s => { };
+        public Action<Recorder> InitDo = s => s.Subscribe("SHSE.600000", "1d");
         public Action<Recorder, Bar> BarDo = (s, b) => { };
+        public Action<Recorder> FirstBarDo = s => { };
         public Indicator Indicator;
 
         public Recorder(StrategyMode mode = StrategyMode.MODE_BACKTEST) : base("token", "strategy", mode)
@@ -24,7 +25,15 @@ namespace ELLEVIK.Tests
         }
 
         public override void OnInit() { Log.Add("init"); InitDo(this); }
-        public override void OnBar(Bar bar) { Log.Add("bar " + bar.symbol + " " + bar.frequency + " " + bar.close); BarDo(this, bar); }
+        public override void OnBar(Bar bar)
+        {
+            Log.Add("bar " + bar.symbol + " " + bar.frequency + " " + bar.close);
+            if (Log.FindAll(l => l.StartsWith("bar ")).Count == 1)
+            {
+                FirstBarDo(this);
+            }
+            BarDo(this, bar);
+        }
         public override void OnTick(Tick tick) { Log.Add("tick " + tick.symbol + " " + tick.price); base.OnTick(tick); }
         public override void OnL2Transaction(L2Transaction t) => Log.Add("l2transaction " + t.symbol + " " + t.volume);
         public override void OnL2order(L2Order o) => Log.Add("l2order " + o.symbol + " " + o.volume);

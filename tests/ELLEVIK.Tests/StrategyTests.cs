@@ -39,12 +39,14 @@ namespace ELLEVIK.Tests
                 r.Unsubscribe("SZSE.000001", "1d");
             };
             s.TickEvent += (o, e) => firstTick = firstTick ?? e.tick;
-            s.BarDo = (r, b) => { Assert.Equal(b.eob, r.Now()); barTimes.Add(b.eob); };
+            List<DateTime> eobs = new List<DateTime>();
+            s.BarDo = (r, b) => { barTimes.Add(r.Now()); eobs.Add(b.eob); };
 
             s.Run();
 
             Assert.Equal(new[] { "init", "l2transaction SZSE.000001 300", "l2order SZSE.000001 500", "tick SHSE.600000 10.01", "l2orderqueue SZSE.000001 500 400 300",
                 "tick SHSE.600000 10.03", "tick SHSE.600000 9.99", "bar SHSE.600000 1d 10", "bar SHSE.600000 1d 8", "bar SHSE.600000 1d 11", "indicator", "stop" }, s.Log);
+            Assert.Equal(eobs, barTimes);
             Assert.Equal(new DateTime(2024, 1, 2, 15, 0, 0), barTimes[0]);
             Assert.Equal(new DateTime(2024, 1, 2, 9, 30, 3), firstTick.createdAt);
             Assert.Equal(10.02f, firstTick.quotes[0].askP);
@@ -80,7 +82,8 @@ namespace ELLEVIK.Tests
 
             s.Run();
 
-            Assert.Equal(new[] { "init", "md-connected", "td-connected", "account-status 3", "md-disconnected", "td-disconnected", "stop" }, s.Log);
+            Assert.Equal(new[] { "init", "md-connected", "td-connected", "account-status 3", "bar SHSE.600000 1d 10", "bar SHSE.600000 1d 8", "bar SHSE.600000 1d 11",
+                "md-disconnected", "td-disconnected", "stop" }, s.Log);
         }
 
         [Fact]
@@ -98,7 +101,6 @@ namespace ELLEVIK.Tests
         public void StopFromHandlerEndsTheReplay()
         {
             Recorder s = new Recorder();
-            s.InitDo = r => r.Subscribe("SHSE.600000", "1d");
             s.BarDo = (r, b) => r.Stop();
 
             s.Run();
@@ -110,7 +112,6 @@ namespace ELLEVIK.Tests
         public void InitAndPollDeliverOneEventPerCall()
         {
             Recorder s = new Recorder();
-            s.InitDo = r => r.Subscribe("SHSE.600000", "1d");
             Assert.Equal(0, s.Init());
 
             int calls = 0;
