@@ -431,12 +431,11 @@ namespace ELLEVIK
                             rtconf.api.Parameters paramPb = Util.convert_to_struct<rtconf.api.Parameters>(pData, dataLen);
                             if (paramPb != null)
                             {
-                                // One Parameter instance is reused for every entry, so the list
-                                // holds the same reference several times and every element
-                                // reflects the last parameter converted.
-                                Parameter tmpparam = new Parameter();
+                                // Each entry gets its own Parameter, so every element keeps
+                                // its own values.
                                 foreach (rtconf.api.Parameter p in paramPb.parameters)
                                 {
+                                    Parameter tmpparam = new Parameter();
                                     Util.protobuf_to_local_parameter(ref tmpparam, p);
                                     param.Add(tmpparam);
                                 }
@@ -2418,11 +2417,11 @@ namespace ELLEVIK
                 rtconf.api.Parameters reqData = Util.convert_to_struct<rtconf.api.Parameters>(pData, dataLen);
                 if (reqData != null)
                 {
-                    // One Parameter instance is reused for every entry, so every list element is
-                    // the same object holding the last value converted.
-                    Parameter parameter = new Parameter();
+                    // Each entry gets its own Parameter, so every list element keeps its own
+                    // values.
                     foreach (rtconf.api.Parameter tmpParam in reqData.parameters)
                     {
+                        Parameter parameter = new Parameter();
                         Util.protobuf_to_local_parameter(ref parameter, tmpParam);
                         retData.data.Add(parameter);
                     }

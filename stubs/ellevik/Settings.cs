@@ -30,8 +30,15 @@ namespace StandIn
         {
             foreach (rtconf.api.Parameter p in req.parameters)
             {
-                parameters.RemoveAll(old => old.Key == p.Key);
-                parameters.Add(p);
+                int at = parameters.FindIndex(old => old.Key == p.Key);
+                if (at >= 0)
+                {
+                    parameters[at] = p;
+                }
+                else
+                {
+                    parameters.Add(p);
+                }
             }
             Session.Queue("runtime-config", Parameters());
         }
