@@ -258,17 +258,16 @@ namespace ELLEVIK
         /// <param name="checkCache">是否检查本地缓存数据</param>
         public int SetBacktestConfig(string startTime, string endTime, double initialCash = 1000000, double transactionRatio = 1, double commissionRatio = 0, double slippageRatio = 0, int adjust = 0, int checkCache = 1)
         {
-            // These four settings are fixed here and are not exposed as parameters, so every
-            // backtest started through this class uses a margin ratio of 0.4 and the listed mode
-            // values.
+            // These two settings are fixed here and are not exposed as parameters, so every
+            // backtest started through this class uses a margin ratio of 0.4 and matching type 0.
             double marginRatio = 0.4;
-            int executionMode = 0;
             int matchingType = 0;
-            int savePath = 1;
 
-            // The native status code is returned unchanged; 0 is taken as success, as in the
-            // history calls.
-            return NativeMethods.gmi_set_backtest_config(startTime, endTime, initialCash, transactionRatio, commissionRatio, slippageRatio, adjust, checkCache, marginRatio, executionMode, matchingType, savePath);
+            // Each value goes to the native parameter of its meaning, as in
+            // Strategy.SetBacktestConfig. The native status code is returned unchanged; 0 is taken
+            // as success, as in the history calls.
+            return NativeMethods.gmi_set_backtest_config(startTime, endTime, initialCash, transactionRatio, commissionRatio, slippage_ratio: slippageRatio,
+                option_float_margin_ratio2: marginRatio, adjust: adjust, match_mode: matchingType, check_cache: checkCache);
         }
     }
 }
