@@ -34,11 +34,14 @@ namespace ELLEVIK
         {
             StringBuilder sb = new StringBuilder();
             int pos = 0;
-            int next = 0;
-            int at;
-            while (args != null && next < args.Length && (at = msg.IndexOf("{}", pos, StringComparison.Ordinal)) >= 0)
+            foreach (object arg in args ?? new object[0])
             {
-                sb.Append(msg, pos, at - pos).Append(args[next++]);
+                int at = msg.IndexOf("{}", pos, StringComparison.Ordinal);
+                if (at < 0)
+                {
+                    break;
+                }
+                sb.Append(msg, pos, at - pos).Append(arg);
                 pos = at + 2;
             }
             return sb.Append(msg, pos, msg.Length - pos).ToString();

@@ -41,7 +41,7 @@ namespace ELLEVIK
         /// </summary>
         public static T convert_to_struct<T>(IntPtr data, int len)
         {
-            if (data == IntPtr.Zero || len < 0)
+            if (data == IntPtr.Zero)
             {
                 return default(T);
             }

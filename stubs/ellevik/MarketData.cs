@@ -21,11 +21,14 @@ namespace StandIn
 
         static readonly string[] formats = { "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd" };
 
-        public static List<Row> Rows = new List<Row>();
+        static List<Row> loaded;
+
+        /// <summary>Every row of the data folder in time order, read on first use and by Load.</summary>
+        public static List<Row> Rows => loaded ?? Load();
 
         public static string Folder => Environment.GetEnvironmentVariable("ELLEVIK_DATA") ?? "data";
 
-        public static void Load()
+        public static List<Row> Load()
         {
             List<Row> rows = new List<Row>();
             foreach (Dictionary<string, string> c in Read("bars.csv"))
@@ -96,7 +99,8 @@ namespace StandIn
                 q.QueueVolumes = c["queue_volumes"].Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(v => int.Parse(v, CultureInfo.InvariantCulture)).ToArray();
                 rows.Add(Make(Time(c["created_at"]), q.Symbol, "l2orderqueue", "data.api.L2OrderQueue", 0, q, Exports.Encode(q)));
             }
-            Rows = rows.OrderBy(r => r.Time).ToList();
+            loaded = rows.OrderBy(r => r.Time).ToList();
+            return loaded;
         }
 
         static Row Make(DateTime time, string symbol, string frequency, string type, double price, object message, byte[] payload)
@@ -172,10 +176,6 @@ namespace StandIn
                 return Session.ERR_BAD_ARG;
             }
             HashSet<string> wanted = new HashSet<string>(Session.Split(symbols));
-            if (Rows.Count == 0)
-            {
-                Load();
-            }
             rows = Rows.Where(r => wanted.Contains(r.Symbol) && r.Frequency == frequency && r.Time >= from && r.Time <= to).ToList();
             if (count > 0)
             {
