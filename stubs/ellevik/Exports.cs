@@ -63,7 +63,10 @@ namespace StandIn
         public static IntPtr gmi_get_c_version() => version;
 
         [UnmanagedCallersOnly(EntryPoint = "gmi_set_version", CallConvs = new[] { typeof(CallConvCdecl) })]
-        public static void gmi_set_version(byte* sdkVersion, byte* sdkLang, byte* sdkArch, byte* sdkOs) { }
+        public static void gmi_set_version(byte* sdkVersion, byte* sdkLang, byte* sdkArch, byte* sdkOs)
+        {
+            // The terminal only logs the client's version; the stand-in has no use for it.
+        }
 
         [UnmanagedCallersOnly(EntryPoint = "gmi_set_token", CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int gmi_set_token(byte* token)
@@ -73,7 +76,7 @@ namespace StandIn
         }
 
         [UnmanagedCallersOnly(EntryPoint = "gmi_set_strategy_id", CallConvs = new[] { typeof(CallConvCdecl) })]
-        public static void gmi_set_strategy_id(byte* strategyId) { }
+        public static void gmi_set_strategy_id(byte* strategyId) => Session.StrategyId = Str(strategyId);
 
         [UnmanagedCallersOnly(EntryPoint = "gmi_set_mode", CallConvs = new[] { typeof(CallConvCdecl) })]
         public static void gmi_set_mode(int mode) => Session.Mode = mode;

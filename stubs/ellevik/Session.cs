@@ -19,7 +19,7 @@ namespace StandIn
 
         const int MODE_BACKTEST = 2;
 
-        public static string Token = "";
+        public static string Token = "", StrategyId = "";
         public static int Mode;
         public static delegate* unmanaged[Cdecl]<byte*, IntPtr, int, void> Callback;
 

@@ -103,6 +103,7 @@ namespace StandIn
         {
             Account a = Get(o.AccountId);
             seq++;
+            o.StrategyId = Session.StrategyId;
             o.ClOrdId = "cl-" + seq;
             o.OrderId = "o-" + seq;
             o.CreatedAt = o.UpdatedAt = Session.NowUtc();
@@ -349,6 +350,7 @@ namespace StandIn
         {
             seq++;
             algo.AccountId = algo.AccountId ?? "";
+            algo.StrategyId = Session.StrategyId;
             algo.ClOrdId = "algo-" + seq;
             algo.CreatedAt = algo.UpdatedAt = Session.NowUtc();
             algo.AlgoStatus = 1;

@@ -26,6 +26,7 @@ namespace ELLEVIK.Tests
             Assert.Equal(FILLED, placed.data.status);
             Assert.Equal(10, placed.data.filledVwap);
             Assert.NotEmpty(placed.data.clOrdId);
+            Assert.Equal("strategy", placed.data.strategyId);
             Assert.Equal(new[] { "init", "bar SHSE.600000 1d 10", "order SHSE.600000 3", "execrpt SHSE.600000 100", "cash 999000", "position SHSE.600000 100", "bar SHSE.600000 1d 8" },
                 s.Log.GetRange(0, 7));
         }
