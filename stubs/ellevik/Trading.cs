@@ -10,7 +10,7 @@ namespace StandIn
     public static class Trading
     {
         // Order status, side, type and business codes as the library's callers send and read them.
-        public const int NEW = 1, FILLED = 3, CANCELED = 5, REJECTED = 8;
+        const int NEW = 1, FILLED = 3, CANCELED = 5, REJECTED = 8;
         const int BUY = 1, SELL = 2, MARKET = 2, LONG = 1, SHORT = 2, EXEC_TRADE = 15;
         const int MARGIN_BUY = 200, SHORT_SELL = 201, COLLATERAL_BUY = 207, COLLATERAL_SELL = 208, IPO_BUY = 100;
 
