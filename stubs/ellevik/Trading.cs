@@ -203,18 +203,11 @@ namespace StandIn
             long volume = o.Volume;
             double amount = price * volume, commission = amount * Session.CommissionRatio;
             core.api.Position p = Position(a, o.Symbol, b == SHORT_SELL ? SHORT : LONG);
-            if (o.Side == BUY)
+            // A margin buy is paid with borrowed cash: its debt is the contract below.
+            a.Cash += (o.Side == BUY ? (b == MARGIN_BUY ? 0 : -amount) : amount) - commission;
+            if (o.Side == BUY || b == SHORT_SELL)
             {
-                // A margin buy is paid with borrowed cash: its debt is the contract below.
-                a.Cash -= (b == MARGIN_BUY ? 0 : amount) + commission;
-                p.Vwap = (p.Vwap * p.Volume + amount) / (p.Volume + volume);
-                p.Volume += volume;
-                p.Cost += amount;
-                opens++;
-            }
-            else if (b == SHORT_SELL)
-            {
-                a.Cash += amount - commission;
+                // A buy opens or adds to the long position, a short sale to the short one.
                 p.Vwap = (p.Vwap * p.Volume + amount) / (p.Volume + volume);
                 p.Volume += volume;
                 p.Cost += amount;
@@ -222,7 +215,6 @@ namespace StandIn
             }
             else
             {
-                a.Cash += amount - commission;
                 p.Cost -= p.Vwap * volume;
                 p.Volume -= volume;
                 closes++;
