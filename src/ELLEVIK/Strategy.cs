@@ -2046,10 +2046,6 @@ namespace ELLEVIK
                 return retData;
             }
         }
-        /// <summary>
-        /// Sends the same OrderBusiness code as FundBuy, so both helpers place the same kind of
-        /// order.
-        /// </summary>
         public GMData<Order> FundEtfBuy(String symbol, int volume, double price, string account = null)
         {
             lock (NativeMethods.gm_api_lock)
@@ -2061,7 +2057,7 @@ namespace ELLEVIK
                 tmpOrder.Price = price;
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
-                tmpOrder.OrderBusiness = 304;
+                tmpOrder.OrderBusiness = 301;
                 tmpOrder.OrderType = 1;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
@@ -2246,9 +2242,6 @@ namespace ELLEVIK
                 return order_target_percent_proc(req);
             }
         }
-        /// <summary>
-        /// Uses the same OrderBusiness code as BondConvertiblePut, with price forced to 0.
-        /// </summary>
         public GMData<Order> BondConvertiblePutCancel(String symbol, int volume, string account = null)
         {
             lock (NativeMethods.gm_api_lock)
@@ -2261,7 +2254,7 @@ namespace ELLEVIK
                 tmpOrder.Price = 0;
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
-                tmpOrder.OrderBusiness = 403;
+                tmpOrder.OrderBusiness = 404;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2504,9 +2497,10 @@ namespace ELLEVIK
             {
                 SetInstrumentPoolSymbolsReq req = new SetInstrumentPoolSymbolsReq();
                 req.PoolId = universeName;
-                // The whole string goes in as a single symbols entry without splitting; a null
-                // argument adds a null element.
-                req.Symbols.Add(universeSymbols);
+                if (universeSymbols != null)
+                {
+                    req.Symbols.AddRange(universeSymbols.Split(new Char[] { ',' }));
+                }
                 MemoryStream ms = Util.convert_to_stream(req);
                 return NativeMethods.gmi_set_instrument_pool_symbols_pb(ms.ToArray(), (int)ms.Length);
             }

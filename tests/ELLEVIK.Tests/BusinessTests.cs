@@ -134,7 +134,7 @@ namespace ELLEVIK.Tests
             };
 
             Assert.All(placed, p => Assert.Equal("0 1", p.status + " " + p.data.status));
-            Assert.Equal(new[] { 304, 302, 303, 304, 305, 306, 307, 308, 400, 402, 403, 403 }, placed.ConvertAll(p => p.data.orderBusiness));
+            Assert.Equal(new[] { 301, 302, 303, 304, 305, 306, 307, 308, 400, 402, 403, 404 }, placed.ConvertAll(p => p.data.orderBusiness));
             Assert.Equal(12, s.GetUnfinishedOrders().data.Count);
         }
     }

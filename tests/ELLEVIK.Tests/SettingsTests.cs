@@ -45,13 +45,16 @@ namespace ELLEVIK.Tests
             s.Init();
 
             Assert.Equal(0, s.UniverseSet("banks", "SHSE.600000,SZSE.000001"));
+            Assert.Equal(new[] { "SHSE.600000", "SZSE.000001" }, s.UniverseGetSymbols("banks").data);
             Assert.Equal(0, s.UniverseSet("etf", "SHSE.510300"));
             Assert.Equal(0, s.UniverseSet("banks", "SHSE.601398"));
+            Assert.Equal(0, s.UniverseSet("empty"));
 
             Assert.Equal(new[] { "SHSE.601398" }, s.UniverseGetSymbols("banks").data);
-            Assert.Equal(new[] { "banks", "etf" }, s.UniverseGetNames().data);
+            Assert.Empty(s.UniverseGetSymbols("empty").data);
+            Assert.Equal(new[] { "banks", "empty", "etf" }, s.UniverseGetNames().data);
             Assert.Equal(0, s.UniverseDelete("banks"));
-            Assert.Equal(new[] { "etf" }, s.UniverseGetNames().data);
+            Assert.Equal(new[] { "empty", "etf" }, s.UniverseGetNames().data);
         }
 
         [Fact]
