@@ -24,7 +24,7 @@ namespace ELLEVIK
         /// <param name="mode">运行模式</param>
         public int SetMode(int mode)
         {
-            // The native result is discarded and 0 is always returned, so a caller cannot detect a
+            // gmi_set_mode returns nothing, so 0 is always returned and a caller cannot detect a
             // rejected mode from this value.
             NativeMethods.gmi_set_mode(mode);
             return 0;
@@ -60,6 +60,7 @@ namespace ELLEVIK
             // changing the field set breaks the order.
             order.OrderStyle = 1;
             orders.Datas.Add(order);
+            pinnedSymbol.Free();
 
             // Despite its name, this routine submits any order style; the style field, not the
             // routine, decides how the order is sized.
@@ -98,6 +99,7 @@ namespace ELLEVIK
                 order.OrderStyle = 1;
                 list.Datas.Add(order);
             }
+            orderpinned.Free();
 
             // The list variant is used so the caller receives one result per submitted order
             // instead of only the first.

@@ -712,10 +712,11 @@ static string ComputeStringMD5(Stream stream)
                 }                
                 else
                 {
-                    // Retries every 500 ms until the delete succeeds. The delete fails while
-                    // another process still holds the DLL loaded, so startup waits here until that
-                    // process lets go of the file.
+                    // Retries every 500 ms until the delete succeeds, at most 20 times. The delete
+                    // fails while another process still holds the DLL loaded, or when the file may
+                    // not be deleted; after about 10 s startup goes on with the copy on disk.
                     bool isSucess = false;
+                    int tries = 0;
                     while (!isSucess)
                     {
                         try
@@ -726,6 +727,10 @@ static string ComputeStringMD5(Stream stream)
                         catch (Exception ex)
                         {
                             GMLog.Warn(ex.Message, new object[] { });
+                            if (++tries == 20)
+                            {
+                                return;
+                            }
                             System.Threading.Thread.Sleep(500);
                         }
                     }
@@ -763,7 +768,7 @@ static string ComputeStringMD5(Stream stream)
             {
                 // The resource name is the assembly namespace prefix plus the file name. Renaming
                 // a file in the project without updating this list leaves stream null.
-                System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ELLEVIK.Resources." + file);
+                using System.IO.Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ELLEVIK.Resources." + file);
                 // A missing resource is logged and skipped, not thrown. Any copy already on disk
                 // stays as it is.
                 if (stream == null)

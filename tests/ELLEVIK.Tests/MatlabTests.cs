@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ELLEVIK;
 using Xunit;
@@ -48,6 +49,7 @@ namespace ELLEVIK.Tests
             Assert.Equal(0, s.SetBacktestConfig("2024-01-02 09:00:00", "2024-01-04 16:00:00"));
             List<Order> orders = new List<Order>();
             GMDataList<Order> batch = null;
+            WeakReference batchList = null;
             s.InitEvent += (o, e) => s.Subscribe("SHSE.600000", "1d");
             s.BarEvent += (o, e) =>
             {
@@ -61,11 +63,13 @@ namespace ELLEVIK.Tests
                 orders.Add(s.OrderTargetVolume("SHSE.600000", 500, LONG, MARKET).data);
                 orders.Add(s.OrderTargetValue("SHSE.600000", 3000, LONG, MARKET).data);
                 orders.Add(s.OrderTargetPercent("SHSE.600000", 0, LONG, MARKET).data);
-                batch = s.OrderBatch(new List<Order>
+                List<Order> list = new List<Order>
                 {
                     new Order { symbol = "SHSE.600000", volume = 100, side = BUY, orderType = MARKET, positionEffect = OPEN },
                     new Order { symbol = "SHSE.600000", volume = 200, side = BUY, orderType = MARKET, positionEffect = OPEN },
-                });
+                };
+                batchList = new WeakReference(list);
+                batch = s.OrderBatch(list);
             };
 
             Assert.Equal(0, s.Run());
@@ -74,6 +78,9 @@ namespace ELLEVIK.Tests
             Assert.Equal(new[] { "100 3", "200 3" }, batch.data.ConvertAll(o => o.volume + " " + o.status));
             Assert.Equal(300, s.GetPosition().data[0].volume);
             Assert.Null(s.OrderBatch(null));
+            // OrderBatch keeps no hold on the list it was given.
+            GC.Collect();
+            Assert.False(batchList.IsAlive);
         }
 
         [Fact]
