@@ -182,60 +182,60 @@ namespace ELLEVIK
 
         
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_fundamentals")]
-        public static extern int gmi_get_fundamentals(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_fundamentals(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_fundamentals_n")]
-        public static extern int gmi_get_fundamentals_n(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_fundamentals_n(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_instruments")]
-        public static extern int gmi_get_instruments(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_instruments(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_history_instruments")]
-        public static extern int gmi_get_history_instruments(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_history_instruments(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_instrumentInfos")]
-        public static extern int gmi_get_instrumentInfos(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_instrumentInfos(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_constituents")]
-        public static extern int gmi_get_constituents(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_constituents(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_industry")]
-        public static extern int gmi_get_industry(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_industry(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_concept")]
-        public static extern int gmi_get_concept(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_concept(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_trading_dates")]
-        public static extern int gmi_get_trading_dates(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_trading_dates(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_previous_trading_date")]
-        public static extern int gmi_get_previous_trading_date(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_previous_trading_date(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_next_trading_date")]
-        public static extern int gmi_get_next_trading_date(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_next_trading_date(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_dividends")]
-        public static extern int gmi_get_dividends(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_dividends(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_continuous_contracts")]
-        public static extern int gmi_get_continuous_contracts(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_continuous_contracts(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_parameters_pb")]
-        public static extern int gmi_get_parameters_pb(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_parameters_pb(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_set_symbols_pb")]
         public static extern int gmi_set_symbols_pb(Byte[] req, int req_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_symbols_pb")]
-        public static extern int gmi_get_symbols_pb(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_symbols_pb(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_positions_pb")]
-        public static extern int gmi_get_positions_pb(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_get_positions_pb(Byte[] req, int req_len, out IntPtr res, out int res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_close_all_positions_pb")]
-        public static extern int gmi_close_all_positions_pb(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern int gmi_close_all_positions_pb(Byte[] req, int req_len, out IntPtr res, out int res_len);
         
         /// <summary>
         /// The strings are marshalled as ANSI by default on .NET Framework. sdk_arch and sdk_os may
@@ -252,22 +252,22 @@ namespace ELLEVIK
         /// anything came back.
         /// </summary>
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_get_account_status_pb")]
-        public static extern void gmi_get_account_status_pb(Byte[] req, int req_len, out IntPtr es, out int res_len);
+        public static extern void gmi_get_account_status_pb(Byte[] req, int req_len, out IntPtr res, out int res_len);
         
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_history_ticks_l2_pb")]
-        public static extern int gmi_history_ticks_l2_pb(Byte[] req, int req_len, out IntPtr es, out Int32 res_len);
+        public static extern int gmi_history_ticks_l2_pb(Byte[] req, int req_len, out IntPtr res, out Int32 res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_history_bars_l2_pb")]
-        public static extern int gmi_history_bars_l2_pb(Byte[] req, int req_len, out IntPtr es, out Int32 res_len);
+        public static extern int gmi_history_bars_l2_pb(Byte[] req, int req_len, out IntPtr res, out Int32 res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_history_transaction_l2_pb")]
-        public static extern int gmi_history_transaction_l2_pb(Byte[] req, int req_len, out IntPtr es, out Int32 res_len);
+        public static extern int gmi_history_transaction_l2_pb(Byte[] req, int req_len, out IntPtr res, out Int32 res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_history_order_l2_pb")]
-        public static extern int gmi_history_order_l2_pb(Byte[] req, int req_len, out IntPtr es, out Int32 res_len);
+        public static extern int gmi_history_order_l2_pb(Byte[] req, int req_len, out IntPtr res, out Int32 res_len);
 
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_history_order_queue_l2_pb")]
-        public static extern int gmi_history_order_queue_l2_pb(Byte[] req, int req_len, out IntPtr es, out Int32 res_len);
+        public static extern int gmi_history_order_queue_l2_pb(Byte[] req, int req_len, out IntPtr res, out Int32 res_len);
         
         [DllImport("ellevik", CallingConvention = CallingConvention.Cdecl, EntryPoint = "gmi_set_mfp")]
         public static extern void gmi_set_mfp(String mfp);
@@ -611,12 +611,12 @@ namespace ELLEVIK
                 GetCSDKVersion f = (GetCSDKVersion)DLLWrapper.GetFunctionAddress(h, "gmi_get_c_version", typeof(GetCSDKVersion));
                 if (f != null)
                 {
-                    var g = f();
-                    if (g != IntPtr.Zero)
+                    var version = f();
+                    if (version != IntPtr.Zero)
                     {
                         // The string is copied into managed memory before FreeLibrary below, so it
                         // does not point into the unloaded module.
-                        ret = Marshal.PtrToStringAnsi(g);
+                        ret = Marshal.PtrToStringAnsi(version);
                     }
                 }
                 // Frees the library only when the load succeeded, and this happens whether or not
@@ -691,22 +691,22 @@ static string ComputeStringMD5(Stream stream)
             {               
                  // 创建一个足够大的字节数组来存储静态文件的内容
             byte[] staticFile = new byte[new FileInfo(file).Length];
-            string csd5FileVer1;
+            string fileMd5;
 
             // 读取文件内容到字节数组
             using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
             {
                 fs.Read(staticFile, 0, staticFile.Length);
-                csd5FileVer1 = ComputeStringMD5(staticFile);
+                fileMd5 = ComputeStringMD5(staticFile);
             }
 
             // This hashes the resource stream and reads it to the end. The stream is rewound
             // further down before its bytes are copied.
-            string csd5FileVer2 = ComputeStringMD5(stream);
+            string resourceMd5 = ComputeStringMD5(stream);
 
-            GMLog.Info(file + " md5Ver1: " + csd5FileVer1 + ", md5Ver2: " + csd5FileVer2, new object[] { });
+            GMLog.Info(file + " md5Ver1: " + fileMd5 + ", md5Ver2: " + resourceMd5, new object[] { });
 
-                if (csd5FileVer1 == csd5FileVer2)
+                if (fileMd5 == resourceMd5)
                 {                   
                     return;
                 }                
@@ -715,14 +715,14 @@ static string ComputeStringMD5(Stream stream)
                     // Retries every 500 ms until the delete succeeds, at most 20 times. The delete
                     // fails while another process still holds the DLL loaded, or when the file may
                     // not be deleted; after about 10 s startup goes on with the copy on disk.
-                    bool isSucess = false;
+                    bool isSuccess = false;
                     int tries = 0;
-                    while (!isSucess)
+                    while (!isSuccess)
                     {
                         try
                         {
                             File.Delete(file);
-                            isSucess = true;
+                            isSuccess = true;
                         }
                         catch (Exception ex)
                         {
@@ -747,11 +747,11 @@ static string ComputeStringMD5(Stream stream)
             stream.Read(bts, 0, bts.Length);
 
             using (FileStream fs = new FileStream(file, FileMode.OpenOrCreate, FileAccess.ReadWrite))
-            using (BinaryWriter sr = new BinaryWriter(fs))
+            using (BinaryWriter writer = new BinaryWriter(fs))
             {
-                sr.Write(bts);
-                sr.Flush();
-                sr.Close();
+                writer.Write(bts);
+                writer.Flush();
+                writer.Close();
                 fs.Close();
             }
         }
