@@ -657,13 +657,13 @@ namespace ELLEVIK
             GMData<Order> retData = new GMData<Order>();
             MemoryStream ms = Util.convert_to_stream<core.api.Orders>(req);
             retData.status = NativeMethods.gmi_place_order_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-            core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
-            if (reqData != null)
+            core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+            if (rspData != null)
             {
                 Order order = new Order();
                 // Assumes a decoded reply holds at least one order; an empty Datas list throws
                 // ArgumentOutOfRangeException.
-                core.api.Order tmpOrder = reqData.Datas[0];
+                core.api.Order tmpOrder = rspData.Datas[0];
                 Util.protobuf_to_local_order(ref order, tmpOrder);
                 retData.data = order;
             }
@@ -681,10 +681,10 @@ namespace ELLEVIK
             retData.data = new List<Order>();
             MemoryStream ms = Util.convert_to_stream<core.api.Orders>(req);
             retData.status = NativeMethods.gmi_place_order_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-            core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
-            if (reqData != null)
+            core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+            if (rspData != null)
             {
-                foreach (core.api.Order tmpOrder in reqData.Datas)
+                foreach (core.api.Order tmpOrder in rspData.Datas)
                 {
                     Order order = new Order();
                     Util.protobuf_to_local_order(ref order, tmpOrder);
@@ -787,10 +787,10 @@ namespace ELLEVIK
                 GMDataList<Account> retData = new GMDataList<Account>();
                 retData.data = new List<Account>();
                 retData.status = NativeMethods.gmi_get_account_info_pb(out pData, out dataLen);
-                core.api.Accounts reqData = Util.convert_to_struct<core.api.Accounts>(pData, dataLen);
-                if (reqData != null)
+                core.api.Accounts rspData = Util.convert_to_struct<core.api.Accounts>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Account tmpAccount in reqData.Datas)
+                    foreach (core.api.Account tmpAccount in rspData.Datas)
                     {
                         Account account = new Account();
                         Util.protobuf_to_local_account(ref account, tmpAccount);
@@ -960,11 +960,11 @@ namespace ELLEVIK
                 GMData<AlgoOrder> retData = new GMData<AlgoOrder>();
                 MemoryStream ms = Util.convert_to_stream<core.api.AlgoOrders>(req);
                 retData.status = NativeMethods.gmi_place_algo_orders_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.AlgoOrders reqData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
-                if (reqData != null)
+                core.api.AlgoOrders rspData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
+                if (rspData != null)
                 {
                     AlgoOrder order = new AlgoOrder();
-                    core.api.AlgoOrder tmpAlgoOrder = reqData.Datas[0];
+                    core.api.AlgoOrder tmpAlgoOrder = rspData.Datas[0];
                     Util.protobuf_to_local_algo_order(ref order, tmpAlgoOrder);
                     retData.data = order;
                 }
@@ -997,11 +997,11 @@ namespace ELLEVIK
                 GMData<AlgoOrder> retData = new GMData<AlgoOrder>();
                 MemoryStream ms = Util.convert_to_stream<core.api.AlgoOrders>(req);
                 retData.status = NativeMethods.gmi_place_algo_orders_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.AlgoOrders reqData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
-                if (reqData != null)
+                core.api.AlgoOrders rspData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
+                if (rspData != null)
                 {
                     AlgoOrder order = new AlgoOrder();
-                    core.api.AlgoOrder tmpAlgoOrder = reqData.Datas[0];
+                    core.api.AlgoOrder tmpAlgoOrder = rspData.Datas[0];
                     Util.protobuf_to_local_algo_order(ref order, tmpAlgoOrder);
                     retData.data = order;
                 }
@@ -1038,11 +1038,11 @@ namespace ELLEVIK
                 GMDataList<AlgoOrder> retData = new GMDataList<AlgoOrder>();
                 int dataLen;
                 retData.status = NativeMethods.gmi_algo_order_batch_pb(ms.ToArray(), (int)ms.Length, algoName, algoParams, out pData, out dataLen);
-                core.api.AlgoOrders reqData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
-                if (reqData != null)
+                core.api.AlgoOrders rspData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
+                if (rspData != null)
                 {
                     retData.data=new List<AlgoOrder>();
-                    foreach (core.api.AlgoOrder tmpAlgoOrder in reqData.Datas)
+                    foreach (core.api.AlgoOrder tmpAlgoOrder in rspData.Datas)
                     {
                         AlgoOrder order = new AlgoOrder();
                         Util.protobuf_to_local_algo_order(ref order, tmpAlgoOrder);
@@ -1104,11 +1104,11 @@ namespace ELLEVIK
                 GMDataList<AlgoOrder> retData = new GMDataList<AlgoOrder>();
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_algo_orders_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.AlgoOrders reqData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
-                if (reqData != null)
+                core.api.AlgoOrders rspData = Util.convert_to_struct<core.api.AlgoOrders>(pData, dataLen);
+                if (rspData != null)
                 {
                     retData.data = new List<AlgoOrder>();
-                    foreach (core.api.AlgoOrder tmpOrder in reqData.Datas)
+                    foreach (core.api.AlgoOrder tmpOrder in rspData.Datas)
                     {
                         if (ClOrdId != null)
                         {
@@ -1144,9 +1144,9 @@ namespace ELLEVIK
                 // NullReferenceException in the loop below. On failure data stays null.
                 if (retData.status == 0)
                 {
-                    core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+                    core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
                     retData.data = new List<Order>();
-                    foreach (core.api.Order tmpOrder in reqData.Datas)
+                    foreach (core.api.Order tmpOrder in rspData.Datas)
                     {
                         Order order = new Order();
                         Util.protobuf_to_local_order(ref order, tmpOrder);
@@ -1166,10 +1166,10 @@ namespace ELLEVIK
                 retData.data = new List<Order>();
                 int dataLen;
                 retData.status = NativeMethods.gmi_close_all_positions_pb(null, 0, out pData, out dataLen);
-                core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
-                if (reqData != null)
+                core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Order tmpOrder in reqData.Datas)
+                    foreach (core.api.Order tmpOrder in rspData.Datas)
                     {
                         Order order = new Order();
                         Util.protobuf_to_local_order(ref order, tmpOrder);
@@ -1226,10 +1226,10 @@ namespace ELLEVIK
 
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_orders_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
-                if (reqData != null)
+                core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Order tmpOrder in reqData.Datas)
+                    foreach (core.api.Order tmpOrder in rspData.Datas)
                     {
                         Order order = new Order();
                         Util.protobuf_to_local_order(ref order, tmpOrder);
@@ -1253,10 +1253,10 @@ namespace ELLEVIK
 
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_unfinished_orders_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.Orders reqData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
-                if (reqData != null)
+                core.api.Orders rspData = Util.convert_to_struct<core.api.Orders>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Order tmpOrder in reqData.Datas)
+                    foreach (core.api.Order tmpOrder in rspData.Datas)
                     {
                         Order order = new Order();
                         Util.protobuf_to_local_order(ref order, tmpOrder);
@@ -1280,10 +1280,10 @@ namespace ELLEVIK
 
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_execution_reports_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.ExecRpts reqData = Util.convert_to_struct<core.api.ExecRpts>(pData, dataLen);
-                if (reqData != null)
+                core.api.ExecRpts rspData = Util.convert_to_struct<core.api.ExecRpts>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.ExecRpt tmpExecRpt in reqData.Datas)
+                    foreach (core.api.ExecRpt tmpExecRpt in rspData.Datas)
                     {
                         ExecRpt execRpt = new ExecRpt();
                         Util.protobuf_to_local_execrpt(ref execRpt, tmpExecRpt);
@@ -1307,10 +1307,10 @@ namespace ELLEVIK
 
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_cash_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.Cashes reqData = Util.convert_to_struct<core.api.Cashes>(pData, dataLen);
-                if (reqData != null)
+                core.api.Cashes rspData = Util.convert_to_struct<core.api.Cashes>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Cash tmpCash in reqData.Datas)
+                    foreach (core.api.Cash tmpCash in rspData.Datas)
                     {
                         Cash cash = new Cash();
                         Util.protobuf_to_local_cash(ref cash, tmpCash);
@@ -1335,10 +1335,10 @@ namespace ELLEVIK
 
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_positions_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                core.api.Positions reqData = Util.convert_to_struct<core.api.Positions>(pData, dataLen);
-                if (reqData != null)
+                core.api.Positions rspData = Util.convert_to_struct<core.api.Positions>(pData, dataLen);
+                if (rspData != null)
                 {
-                    foreach (core.api.Position tmpPosition in reqData.Datas)
+                    foreach (core.api.Position tmpPosition in rspData.Datas)
                     {
                         Position position = new Position();
                         Util.protobuf_to_local_position(ref position, tmpPosition);
@@ -1510,10 +1510,10 @@ namespace ELLEVIK
                 status = NativeMethods.gmi_repay_cash_directly_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (status == 0 && dataLen > 0)
                 {
-                    trade.api.RepayCashDirectlyRsp rsq = Util.convert_to_struct<trade.api.RepayCashDirectlyRsp>(pData, dataLen);
-                    if (rsq != null)
+                    trade.api.RepayCashDirectlyRsp rsp = Util.convert_to_struct<trade.api.RepayCashDirectlyRsp>(pData, dataLen);
+                    if (rsp != null)
                     {
-                        return rsq.ActualRepayAmount;
+                        return rsp.ActualRepayAmount;
                     }
                 }
                 return 0;
@@ -1565,11 +1565,11 @@ namespace ELLEVIK
                 MemoryStream ms = Util.convert_to_stream<trade.api.GetCollateralInstrumentsReq>(req);
                 int dataLen;
                 retData.status = NativeMethods.gmi_get_collateral_instruments_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
-                trade.api.GetCollateralInstrumentsRsp reqData = Util.convert_to_struct<trade.api.GetCollateralInstrumentsRsp>(pData, dataLen);
-                if (reqData != null)
+                trade.api.GetCollateralInstrumentsRsp rspData = Util.convert_to_struct<trade.api.GetCollateralInstrumentsRsp>(pData, dataLen);
+                if (rspData != null)
                 {
                     retData.data = new List<CollateralInstrument>();
-                    foreach (trade.api.GetCollateralInstrumentsRsp.Ci tmpCi in reqData.Datas)
+                    foreach (trade.api.GetCollateralInstrumentsRsp.Ci tmpCi in rspData.Datas)
                     {
                         CollateralInstrument ci = new CollateralInstrument();
                         ci.symbol = tmpCi.Symbol;
@@ -1594,11 +1594,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_borrowable_instruments_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetBorrowableInstrumentsRsp reqData = Util.convert_to_struct<trade.api.GetBorrowableInstrumentsRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetBorrowableInstrumentsRsp rspData = Util.convert_to_struct<trade.api.GetBorrowableInstrumentsRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<BorrowableInstrument>();
-                        foreach (trade.api.GetBorrowableInstrumentsRsp.Bi tmpBi in reqData.Datas)
+                        foreach (trade.api.GetBorrowableInstrumentsRsp.Bi tmpBi in rspData.Datas)
                         {
                             BorrowableInstrument bi = new BorrowableInstrument();
                             bi.symbol = tmpBi.Symbol;
@@ -1629,11 +1629,11 @@ namespace ELLEVIK
 
                 if (retData.status == 0)
                 {
-                    trade.api.GetBorrowableInstrumentsPositionsRsp reqData = Util.convert_to_struct<trade.api.GetBorrowableInstrumentsPositionsRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetBorrowableInstrumentsPositionsRsp rspData = Util.convert_to_struct<trade.api.GetBorrowableInstrumentsPositionsRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<BorrowableInstrumentPosition>();
-                        foreach (trade.api.GetBorrowableInstrumentsPositionsRsp.Bip tmpBip in reqData.Datas)
+                        foreach (trade.api.GetBorrowableInstrumentsPositionsRsp.Bip tmpBip in rspData.Datas)
                         {
                             BorrowableInstrumentPosition bip = new BorrowableInstrumentPosition();
                             bip.symbol = tmpBip.Symbol;
@@ -1660,11 +1660,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_credit_contracts_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetCreditContractsRsp reqData = Util.convert_to_struct<trade.api.GetCreditContractsRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetCreditContractsRsp rspData = Util.convert_to_struct<trade.api.GetCreditContractsRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<CreditContract>();
-                        foreach (trade.api.GetCreditContractsRsp.Cc tmpCc in reqData.Datas)
+                        foreach (trade.api.GetCreditContractsRsp.Cc tmpCc in rspData.Datas)
                         {
                             CreditContract cc = new CreditContract();
                             cc.clearamt = tmpCc.Clearamt;
@@ -1741,56 +1741,56 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_credit_cash_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetCreditCashRsp reqData = Util.convert_to_struct<trade.api.GetCreditCashRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetCreditCashRsp rspData = Util.convert_to_struct<trade.api.GetCreditCashRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new CreditCash();
-                        retData.data.acashcapital = reqData.Acashcapital;
-                        retData.data.acreditavl = reqData.Acreditavl;
-                        retData.data.acreditbal = reqData.Acreditbal;
-                        retData.data.asset = reqData.Asset;
-                        retData.data.astkmktvalue = reqData.Astkmktvalue;
-                        retData.data.collateralbuyableamt = reqData.Collateralbuyableamt;
-                        if (reqData.Creditstatus.Length > 0)
+                        retData.data.acashcapital = rspData.Acashcapital;
+                        retData.data.acreditavl = rspData.Acreditavl;
+                        retData.data.acreditbal = rspData.Acreditbal;
+                        retData.data.asset = rspData.Asset;
+                        retData.data.astkmktvalue = rspData.Astkmktvalue;
+                        retData.data.collateralbuyableamt = rspData.Collateralbuyableamt;
+                        if (rspData.Creditstatus.Length > 0)
                         {
-                            retData.data.creditstatus = reqData.Creditstatus[0];
+                            retData.data.creditstatus = rspData.Creditstatus[0];
                         }
-                        retData.data.dcreditavl = reqData.Dcreditavl;
-                        retData.data.dcreditbal = reqData.Dcreditbal;
-                        retData.data.dcreditcashavl = reqData.Dcreditcashavl;
-                        retData.data.dcreditfrz = reqData.Dcreditfrz;
-                        retData.data.dcreditmarginoccupied = reqData.Dcreditmarginoccupied;
-                        retData.data.dcreditpnl = reqData.Dcreditpnl;
-                        retData.data.dealfmktavl = reqData.Dealfmktavl;
-                        retData.data.dfee = reqData.Dfee;
-                        retData.data.dsaleamtbal = reqData.Dsaleamtbal;
-                        retData.data.dtotaldebts = reqData.Dtotaldebts;
-                        retData.data.fcreditavl = reqData.Fcreditavl;
-                        retData.data.fcreditbal = reqData.Fcreditbal;
-                        retData.data.fcreditfrz = reqData.Fcreditfrz;
-                        retData.data.fcreditmarginoccupied = reqData.Fcreditmarginoccupied;
-                        retData.data.fcreditpnl = reqData.Fcreditpnl;
-                        retData.data.fdealavl = reqData.Fdealavl;
-                        retData.data.ffee = reqData.Ffee;
-                        retData.data.ftotaldebts = reqData.Ftotaldebts;
-                        retData.data.fundavl = reqData.Fundavl;
-                        retData.data.fundbal = reqData.Fundbal;
-                        retData.data.fundintrrate = reqData.Fundintrrate;
-                        retData.data.gagemktavl = reqData.Gagemktavl;
-                        retData.data.guaranteeout = reqData.Guaranteeout;
-                        retData.data.liability = reqData.Liability;
-                        retData.data.marginavl = reqData.Marginavl;
-                        retData.data.marginrates = reqData.Marginrates;
-                        retData.data.netcapital = reqData.Netcapital;
-                        retData.data.punishintrrate = reqData.Punishintrrate;
-                        retData.data.realrate = reqData.Realrate;
-                        retData.data.repayableamt = reqData.Repayableamt;
-                        retData.data.rights = reqData.Rights;
-                        retData.data.rightsqty = reqData.Rightsqty;
-                        retData.data.serviceuncomerqrights = reqData.Serviceuncomerqrights;
-                        retData.data.serviceuncomerqrightsqty = reqData.Serviceuncomerqrightsqty;
-                        retData.data.stkintrrate = reqData.Stkintrrate;
-                        retData.data.withdrawable = reqData.Withdrawable;
+                        retData.data.dcreditavl = rspData.Dcreditavl;
+                        retData.data.dcreditbal = rspData.Dcreditbal;
+                        retData.data.dcreditcashavl = rspData.Dcreditcashavl;
+                        retData.data.dcreditfrz = rspData.Dcreditfrz;
+                        retData.data.dcreditmarginoccupied = rspData.Dcreditmarginoccupied;
+                        retData.data.dcreditpnl = rspData.Dcreditpnl;
+                        retData.data.dealfmktavl = rspData.Dealfmktavl;
+                        retData.data.dfee = rspData.Dfee;
+                        retData.data.dsaleamtbal = rspData.Dsaleamtbal;
+                        retData.data.dtotaldebts = rspData.Dtotaldebts;
+                        retData.data.fcreditavl = rspData.Fcreditavl;
+                        retData.data.fcreditbal = rspData.Fcreditbal;
+                        retData.data.fcreditfrz = rspData.Fcreditfrz;
+                        retData.data.fcreditmarginoccupied = rspData.Fcreditmarginoccupied;
+                        retData.data.fcreditpnl = rspData.Fcreditpnl;
+                        retData.data.fdealavl = rspData.Fdealavl;
+                        retData.data.ffee = rspData.Ffee;
+                        retData.data.ftotaldebts = rspData.Ftotaldebts;
+                        retData.data.fundavl = rspData.Fundavl;
+                        retData.data.fundbal = rspData.Fundbal;
+                        retData.data.fundintrrate = rspData.Fundintrrate;
+                        retData.data.gagemktavl = rspData.Gagemktavl;
+                        retData.data.guaranteeout = rspData.Guaranteeout;
+                        retData.data.liability = rspData.Liability;
+                        retData.data.marginavl = rspData.Marginavl;
+                        retData.data.marginrates = rspData.Marginrates;
+                        retData.data.netcapital = rspData.Netcapital;
+                        retData.data.punishintrrate = rspData.Punishintrrate;
+                        retData.data.realrate = rspData.Realrate;
+                        retData.data.repayableamt = rspData.Repayableamt;
+                        retData.data.rights = rspData.Rights;
+                        retData.data.rightsqty = rspData.Rightsqty;
+                        retData.data.serviceuncomerqrights = rspData.Serviceuncomerqrights;
+                        retData.data.serviceuncomerqrightsqty = rspData.Serviceuncomerqrightsqty;
+                        retData.data.stkintrrate = rspData.Stkintrrate;
+                        retData.data.withdrawable = rspData.Withdrawable;
                     }
                 }
                 return retData;
@@ -1830,11 +1830,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_ipo_quota_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetIPOQuotaRsp reqData = Util.convert_to_struct<trade.api.GetIPOQuotaRsp>(pData, dataLen);
+                    trade.api.GetIPOQuotaRsp rspData = Util.convert_to_struct<trade.api.GetIPOQuotaRsp>(pData, dataLen);
                     // On status 0 the reply is assumed to decode; a null result throws
                     // NullReferenceException here.
                     retData.data = new List<IPOQI>();
-                    foreach (trade.api.GetIPOQuotaRsp.Ipoqi tmpIpoqi in reqData.Datas)
+                    foreach (trade.api.GetIPOQuotaRsp.Ipoqi tmpIpoqi in rspData.Datas)
                     {
                         IPOQI ipoqi = new IPOQI();
                         // Quotas are narrowed to int with an unchecked cast, so values above
@@ -1863,11 +1863,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_ipo_instruments_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetIPOInstrumentsRsp reqData = Util.convert_to_struct<trade.api.GetIPOInstrumentsRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetIPOInstrumentsRsp rspData = Util.convert_to_struct<trade.api.GetIPOInstrumentsRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<IPOInstruments>();
-                        foreach (trade.api.GetIPOInstrumentsRsp.Ipoi tmpIpoi in reqData.Datas)
+                        foreach (trade.api.GetIPOInstrumentsRsp.Ipoi tmpIpoi in rspData.Datas)
                         {
                             IPOInstruments ipoi = new IPOInstruments();
                             ipoi.symbol = tmpIpoi.Symbol;
@@ -1914,11 +1914,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_ipo_instruments_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetIPOInstrumentsRsp reqData = Util.convert_to_struct<trade.api.GetIPOInstrumentsRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetIPOInstrumentsRsp rspData = Util.convert_to_struct<trade.api.GetIPOInstrumentsRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<IPOInstruments>();
-                        foreach (trade.api.GetIPOInstrumentsRsp.Ipoi tmpIpoi in reqData.Datas)
+                        foreach (trade.api.GetIPOInstrumentsRsp.Ipoi tmpIpoi in rspData.Datas)
                         {
                             IPOInstruments ipoi = new IPOInstruments();
                             ipoi.symbol = tmpIpoi.Symbol;
@@ -1970,11 +1970,11 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_ipo_match_number_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetIPOMatchNumberRsp reqData = Util.convert_to_struct<trade.api.GetIPOMatchNumberRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetIPOMatchNumberRsp rspData = Util.convert_to_struct<trade.api.GetIPOMatchNumberRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<IPOMatchNumber>();
-                        foreach (trade.api.GetIPOMatchNumberRsp.Imn tmpImn in reqData.Datas)
+                        foreach (trade.api.GetIPOMatchNumberRsp.Imn tmpImn in rspData.Datas)
                         {
                             IPOMatchNumber imn = new IPOMatchNumber();
                             imn.symbol = tmpImn.Symbol;
@@ -2023,23 +2023,23 @@ namespace ELLEVIK
                 retData.status = NativeMethods.gmi_get_ipo_lot_info_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (retData.status == 0)
                 {
-                    trade.api.GetIPOLotInfoRsp reqData = Util.convert_to_struct<trade.api.GetIPOLotInfoRsp>(pData, dataLen);
-                    if (reqData != null)
+                    trade.api.GetIPOLotInfoRsp rspData = Util.convert_to_struct<trade.api.GetIPOLotInfoRsp>(pData, dataLen);
+                    if (rspData != null)
                     {
                         retData.data = new List<IPOLotInfo>();
-                        foreach (trade.api.GetIPOLotInfoRsp.Ili tmpIli in reqData.Datas)
+                        foreach (trade.api.GetIPOLotInfoRsp.Ili tmpIli in rspData.Datas)
                         {
-                            IPOLotInfo iii = new IPOLotInfo();
-                            iii.amount = tmpIli.Amount;
-                            iii.giveUpVolume = tmpIli.GiveUpVolume;
-                            iii.lotAt = tmpIli.LotAt;
-                            iii.lotVolume = tmpIli.LotVolume;
-                            iii.orderAt = tmpIli.OrderAt;
-                            iii.payAmount = tmpIli.PayAmount;
-                            iii.payVolume = tmpIli.PayVolume;
-                            iii.price = tmpIli.Price;
-                            iii.symbol = tmpIli.Symbol;
-                            retData.data.Add(iii);
+                            IPOLotInfo ili = new IPOLotInfo();
+                            ili.amount = tmpIli.Amount;
+                            ili.giveUpVolume = tmpIli.GiveUpVolume;
+                            ili.lotAt = tmpIli.LotAt;
+                            ili.lotVolume = tmpIli.LotVolume;
+                            ili.orderAt = tmpIli.OrderAt;
+                            ili.payAmount = tmpIli.PayAmount;
+                            ili.payVolume = tmpIli.PayVolume;
+                            ili.price = tmpIli.Price;
+                            ili.symbol = tmpIli.Symbol;
+                            retData.data.Add(ili);
                         }
                     }
                 }
@@ -2407,12 +2407,12 @@ namespace ELLEVIK
                 GMDataList<Parameter> retData = new GMDataList<Parameter>();
                 retData.data = new List<Parameter>();
                 retData.status = NativeMethods.gmi_get_parameters_pb(null, 0, out pData, out dataLen);
-                rtconf.api.Parameters reqData = Util.convert_to_struct<rtconf.api.Parameters>(pData, dataLen);
-                if (reqData != null)
+                rtconf.api.Parameters rspData = Util.convert_to_struct<rtconf.api.Parameters>(pData, dataLen);
+                if (rspData != null)
                 {
                     // Each entry gets its own Parameter, so every list element keeps its own
                     // values.
-                    foreach (rtconf.api.Parameter tmpParam in reqData.parameters)
+                    foreach (rtconf.api.Parameter tmpParam in rspData.parameters)
                     {
                         Parameter parameter = new Parameter();
                         Util.protobuf_to_local_parameter(ref parameter, tmpParam);
@@ -2447,11 +2447,11 @@ namespace ELLEVIK
             {
                 GMDataList<string> ret = new GMDataList<string>();
                 IntPtr pData = new IntPtr();
-                int status;
-                ret.status = NativeMethods.gmi_get_symbols_pb(null, 0, out pData, out status);
-                // The output named status is the payload length. A reply that cannot be decoded
-                // leaves list null, and the next line then throws NullReferenceException.
-                rtconf.api.Symbols list = Util.convert_to_struct<rtconf.api.Symbols>(pData, status);
+                int dataLen;
+                ret.status = NativeMethods.gmi_get_symbols_pb(null, 0, out pData, out dataLen);
+                // A reply that cannot be decoded leaves list null, and the next line then throws
+                // NullReferenceException.
+                rtconf.api.Symbols list = Util.convert_to_struct<rtconf.api.Symbols>(pData, dataLen);
                 ret.data = list.symbols;
                 return ret;
             }
@@ -2469,12 +2469,12 @@ namespace ELLEVIK
                 req.FuncArgs = Convert.FromBase64String(funcArgs);
                 MemoryStream ms = Util.convert_to_stream<trade.api.RawFuncReq>(req);
                 IntPtr pData = new IntPtr();
-                int status;
+                int dataLen;
                 GMData<string> ret = new GMData<string>();
-                ret.status = NativeMethods.gmi_raw_func_pb(ms.ToArray(), (int)ms.Length, out pData, out status);
+                ret.status = NativeMethods.gmi_raw_func_pb(ms.ToArray(), (int)ms.Length, out pData, out dataLen);
                 if (ret.status == 0)
                 {
-                    ret.data = Util.convert_to_struct<string>(pData, status);
+                    ret.data = Util.convert_to_struct<string>(pData, dataLen);
                 }
                 return ret;
             }
