@@ -765,16 +765,14 @@ namespace ELLEVIK
         {
             lock (NativeMethods.gm_api_lock)
             {
-                int ret = NativeMethods.gmi_subscribe(symbols, frequency, unsubscribePrevious);
-                return ret;
+                return NativeMethods.gmi_subscribe(symbols, frequency, unsubscribePrevious);
             }
         }
         public int Unsubscribe(String symbols, String frequency)
         {
             lock (NativeMethods.gm_api_lock)
             {
-                int ret = NativeMethods.gmi_unsubscribe(symbols, frequency);
-                return ret;
+                return NativeMethods.gmi_unsubscribe(symbols, frequency);
             }
         }
         public GMDataList<Account> GetAccounts()
@@ -820,7 +818,7 @@ namespace ELLEVIK
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderDuration = (int)oreq.orderDuration;
                 tmpOrder.OrderQualifier = (int)oreq.orderQualifier;
-                tmpOrder.TriggerType = (int)oreq.triggerType;
+                tmpOrder.TriggerType = oreq.triggerType;
                 tmpOrder.StopPrice = oreq.stopPrice;
                 req.Datas.Add(tmpOrder);
                 
@@ -1066,8 +1064,7 @@ namespace ELLEVIK
                 req.Datas.Add(tmpOrder);
                 MemoryStream ms = Util.convert_to_stream<core.api.AlgoOrders>(req);
 
-                int ret = NativeMethods.gmi_cancel_algo_orders_pb(ms.ToArray(), (int)ms.Length);
-                return ret;
+                return NativeMethods.gmi_cancel_algo_orders_pb(ms.ToArray(), (int)ms.Length);
             }
         }
 
@@ -1083,8 +1080,7 @@ namespace ELLEVIK
                 req.Datas.Add(tmpOrder);
                 MemoryStream ms = Util.convert_to_stream<core.api.AlgoOrders>(req);
 
-                int ret = NativeMethods.gmi_pause_algo_orders_pb(ms.ToArray(), (int)ms.Length);
-                return ret;
+                return NativeMethods.gmi_pause_algo_orders_pb(ms.ToArray(), (int)ms.Length);
             }
         }
 
@@ -1808,9 +1804,9 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 100;
-                // Order type 1 is fixed here, as in the fund and bond helpers below; the caller
-                // cannot choose the order type.
-                tmpOrder.OrderType = 1;
+                // The limit order type is fixed here, as in the fund and bond helpers below; the
+                // caller cannot choose the order type.
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -1896,11 +1892,11 @@ namespace ELLEVIK
                 int tmpIpoType = 0;
                 if (ipoSecType == IPOSecType.IPOSecType_TYPE_STOCK)
                 {
-                    tmpIpoType = 1;
+                    tmpIpoType = (int)SecType.SecType_Stock;
                 }
                 else if (ipoSecType == IPOSecType.IPOSecType_TYPE_BOND_CONVERTIBLE)
                 {
-                    tmpIpoType = 8;
+                    tmpIpoType = (int)SecType.SecType_BondConvertible;
                 }
                 else
                 {
@@ -2058,7 +2054,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 301;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2076,7 +2072,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 302;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2094,7 +2090,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 303;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2112,7 +2108,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 304;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2130,7 +2126,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 305;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2148,7 +2144,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 306;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2166,7 +2162,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 307;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2184,7 +2180,7 @@ namespace ELLEVIK
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
                 tmpOrder.OrderBusiness = 308;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 req.Datas.Add(tmpOrder);
                 return order_target_percent_proc(req);
             }
@@ -2216,7 +2212,7 @@ namespace ELLEVIK
                 core.api.Order tmpOrder = new core.api.Order();
                 tmpOrder.Symbol = symbol;
                 tmpOrder.Volume = volume;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 tmpOrder.Price = price;
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
@@ -2233,7 +2229,7 @@ namespace ELLEVIK
                 core.api.Order tmpOrder = new core.api.Order();
                 tmpOrder.Symbol = symbol;
                 tmpOrder.Volume = volume;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 tmpOrder.Price = price;
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
@@ -2250,7 +2246,7 @@ namespace ELLEVIK
                 core.api.Order tmpOrder = new core.api.Order();
                 tmpOrder.Symbol = symbol;
                 tmpOrder.Volume = volume;
-                tmpOrder.OrderType = 1;
+                tmpOrder.OrderType = (int)OrderType.OrderType_Limit;
                 tmpOrder.Price = 0;
                 tmpOrder.AccountId = account;
                 tmpOrder.OrderStyle = 1;
@@ -2280,8 +2276,7 @@ namespace ELLEVIK
                 tmpParam.Value = parameter.value;
                 req.parameters.Add(tmpParam);
                 MemoryStream ms = Util.convert_to_stream<rtconf.api.Parameters>(req);
-                int ret = NativeMethods.gmi_add_parameters_pb(ms.ToArray(), (int)ms.Length);
-                return ret;
+                return NativeMethods.gmi_add_parameters_pb(ms.ToArray(), (int)ms.Length);
             }
         }
 
