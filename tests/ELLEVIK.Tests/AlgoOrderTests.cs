@@ -7,7 +7,7 @@ namespace ELLEVIK.Tests
     public class AlgoOrderTests
     {
         [Fact]
-        public void Job7_AlgoOrderPlacesAChildThatPauseAndCancelReach()
+        public void AlgoOrderPlacesAChildThatPauseAndCancelReach()
         {
             Recorder s = new Recorder();
             List<string> seen = new List<string>();

@@ -9,7 +9,7 @@ namespace ELLEVIK.Tests
         const int NEW = 1, FILLED = 3;
 
         [Fact]
-        public void Job8_MarginBuyAndShortSaleOpenContractsThatCreditCashCounts()
+        public void MarginBuyAndShortSaleOpenContractsThatCreditCashCounts()
         {
             Recorder s = new Recorder();
             s.InitDo = r => r.Subscribe("SHSE.600000,SZSE.000001", "1d");
@@ -77,7 +77,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job9_IPOSubscription()
+        public void IPOSubscription()
         {
             Recorder s = new Recorder();
             Order order = null;
@@ -120,7 +120,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job10_FundAndBondOrdersCarryTheirBusinessCodes()
+        public void FundAndBondOrdersCarryTheirBusinessCodes()
         {
             Recorder s = new Recorder();
             s.Init();

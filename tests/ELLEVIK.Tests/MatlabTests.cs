@@ -15,7 +15,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job14_HistoryTicksAndBars()
+        public void HistoryTicksAndBars()
         {
             new Recorder().Init();
 
@@ -41,7 +41,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job15_MatlabStrategyWithIntTypedCalls()
+        public void MatlabStrategyWithIntTypedCalls()
         {
             MatlabStrategy s = new MatlabStrategy();
             s.SetToken("token");

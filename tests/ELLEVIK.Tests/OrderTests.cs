@@ -14,7 +14,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job4_PlaceOrderFillsAndItsEventsComeBeforeTheNextBar()
+        public void PlaceOrderFillsAndItsEventsComeBeforeTheNextBar()
         {
             Recorder s = new Recorder();
             GMData<Order> placed = null;
@@ -32,7 +32,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job5_CancelTurnsRestingOrdersToCanceledAndLeavesFilledOnes()
+        public void CancelTurnsRestingOrdersToCanceledAndLeavesFilledOnes()
         {
             Recorder s = new Recorder();
             List<int> unfinished = new List<int>();
@@ -55,7 +55,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job6_QueriesReadTheAccount()
+        public void QueriesReadTheAccount()
         {
             Recorder s = new Recorder();
             s.FirstBarDo = r => Buy(r, "SHSE.600000", 100);

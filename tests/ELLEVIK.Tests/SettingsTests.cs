@@ -14,7 +14,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job11_ParametersAndSymbols()
+        public void ParametersAndSymbols()
         {
             Recorder s = new Recorder();
             List<string> listed = null;
@@ -39,7 +39,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job12_InstrumentPools()
+        public void InstrumentPools()
         {
             Recorder s = new Recorder();
             s.Init();
@@ -70,7 +70,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job13_RawFunctionAnswersFromTheBroker()
+        public void RawFunctionAnswersFromTheBroker()
         {
             Recorder s = new Recorder();
             s.Init();

@@ -8,7 +8,7 @@ namespace ELLEVIK.Tests
     public class StrategyTests
     {
         [Fact]
-        public void Job1_StrategyRunsAndRaisesItsEvents()
+        public void StrategyRunsAndRaisesItsEvents()
         {
             Strategy s = new Strategy("token", "strategy", StrategyMode.MODE_BACKTEST);
             List<string> log = new List<string>();
@@ -24,7 +24,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job2_SubscribedTicksBarsAndLevel2ArriveInTimeOrder()
+        public void SubscribedTicksBarsAndLevel2ArriveInTimeOrder()
         {
             Recorder s = new Recorder();
             List<DateTime> barTimes = new List<DateTime>();
@@ -53,7 +53,7 @@ namespace ELLEVIK.Tests
         }
 
         [Fact]
-        public void Job3_ScheduledTaskFiresOnEachReplayedDate()
+        public void ScheduledTaskFiresOnEachReplayedDate()
         {
             Recorder s = new Recorder();
             s.InitDo = r => { r.Schedule("1d", "09:31:00"); r.Subscribe("SHSE.600000", "1d"); };
