@@ -109,7 +109,7 @@ namespace data.api
             private int[] _queue_volumes;
             /// <summary>
             /// IsPacked writes all volumes as one length-delimited block of varints instead of one
-            /// tag per value. For example, 3 volumes of 100 take 1 tag, 1 length byte and 3
+            /// tag per value. For example, 3 volumes of 300 take 1 tag, 1 length byte and 3
             /// two-byte varints, 8 bytes in all. The array stays null when no volumes arrive.
             /// </summary>
             [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"queue_volumes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement, IsPacked = true)]
